@@ -11,4 +11,12 @@ public class AssemblyRefTests
         Assert.Equal(160, name.GetPublicKey().Length);
         Assert.Equal(AssemblyRef.AssemblyName, typeof(AssemblyRef).Assembly.GetName().Name);
     }
+
+    [Fact]
+    public void AssemblyCarriesProductAndDescription()
+    {
+        var assembly = typeof(AssemblyRef).Assembly;
+        Assert.Equal(AssemblyRef.AssemblyProduct, assembly.GetCustomAttribute<AssemblyProductAttribute>().Product);
+        Assert.Equal(AssemblyRef.AssemblyDescriptionBase, assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description);
+    }
 }

@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyProduct(AssemblyRef.AssemblyProduct)]
+[assembly: AssemblyDescription(AssemblyRef.AssemblyDescriptionBase)]
